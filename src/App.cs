@@ -1,0 +1,9 @@
+namespace WpfApplication1 {
+    using System.Windows; 
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}
